@@ -1,0 +1,39 @@
+using System.Windows.Forms;
+
+namespace TabbedEditor
+{
+    public class phpMyAdminEdit : Form
+    {
+        private System.ComponentModel.IContainer components;
+        private Button button1;
+        private Button button2;
+        private Label label1;
+        private Label label2;
+        private Label label3;
+        private Label label4;
+        /// <summary>
+        /// Text boxes are public so the caller can fill them with the existing entry before showing
+        /// the dialog.
+        /// </summary>
+        public TextBox textBox1;
+        public TextBox textBox2;
+        public TextBox textBox3;
+        public TextBox textBox4;
+        /// <summary>
+        /// These backing fields are not used by the auto properties below.
+        /// </summary>
+        private string _name;
+        private string _host;
+        private string _userName;
+        private string _password;
+
+        /// <summary>
+        /// Name hides Control.Name, so the dialog's own Name is reached only through a base
+        /// reference.
+        /// </summary>
+        public string Name { get; set; }
+        public string Host { get; set; }
+        public string UserName { get; set; }
+        public string Password { get; set; }
+    }
+}
