@@ -1,4 +1,5 @@
 using System.Data;
+using System.IO;
 using System.ComponentModel;
 using System.Drawing;
 using System.Text;
@@ -1085,6 +1086,33 @@ namespace TabbedEditor
 		private ToolStripSeparator separator69;
 		private ToolStripMenuItem menuItem787;
 
+		/// <summary>
+		/// Number of document tabs opened so far; each new FormEditor takes the current count.
+		/// </summary>
+		public static int DocumentCountNumber;
+
+
+		public Form1()
+		{
+			dockPanel = new DockPanel();
+			dockPanel.Dock = DockStyle.Fill;
+			dockPanel.Theme = new PlainTheme();
+			Controls.Add(dockPanel);
+		}
+
+		/// <summary>
+		/// Opens fileName in a new editor tab, which becomes the active document.
+		/// </summary>
+		public Form1(string fileName) : this()
+		{
+			FormEditor = new Out_Editor();
+			FormEditor.editorControl.Text = File.ReadAllText(fileName, m_EncodingType);
+			FormEditor.FileName = Path.GetFileName(fileName);
+			FormEditor.SuperFileName = Path.GetFullPath(fileName);
+			FormEditor.Text = FormEditor.FileName;
+			FormEditor.Show(dockPanel, DockState.Document);
+			DocumentCountNumber++;
+		}
 
 		/// <summary>
 		/// Returns the document that currently has focus in the dock panel. The cast turns a null

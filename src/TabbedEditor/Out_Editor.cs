@@ -175,5 +175,14 @@ namespace TabbedEditor
         private SaveFileDialog OUT_EDITOR_saveFileDialog;
         internal EditControl secondEditorControl;
         #endregion
+
+        #region Constructor
+        public Out_Editor()
+        {
+            editorControl = new EditControl();
+            editorControl.Dock = DockStyle.Fill;
+            Controls.Add(editorControl);
+        }
+        #endregion
     }
 }

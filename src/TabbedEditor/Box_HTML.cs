@@ -4,7 +4,7 @@ using WeifenLuo.WinFormsUI.Docking;
 namespace TabbedEditor
 {
     // ReSharper disable once InconsistentNaming
-    public class ControlCharacters : DockContent
+    public class Box_HTML : DockContent
     {
         /// <summary>
         /// Reference to the main editor form that this panel works with.

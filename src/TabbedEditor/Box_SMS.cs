@@ -4,7 +4,7 @@ using WeifenLuo.WinFormsUI.Docking;
 namespace TabbedEditor
 {
     // ReSharper disable once InconsistentNaming
-    public class SMSCharacters : DockContent
+    public class Box_SMS : DockContent
     {
         /// <summary>
         /// Reference to the main editor form that this panel works with.

@@ -4,7 +4,7 @@ using WeifenLuo.WinFormsUI.Docking;
 namespace TabbedEditor
 {
     // ReSharper disable once InconsistentNaming
-    public class ANSICharacters : DockContent
+    public class Box_Control : DockContent
     {
         /// <summary>
         /// Reference to the main editor form that this panel works with.

@@ -1,12 +1,11 @@
 using System.Windows.Forms;
 using GongSolutions.Shell;
-using GongSolutions.Shell.Interop;
 using WeifenLuo.WinFormsUI.Docking;
 
 namespace TabbedEditor
 {
     // ReSharper disable once InconsistentNaming
-    public class FileExplorerGong : DockContent
+    public class Box_FileExplorer : DockContent
     {
         /// <summary>
         /// Public so the main form can read which kind of document list this panel belongs to.

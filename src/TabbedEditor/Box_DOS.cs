@@ -4,7 +4,7 @@ using WeifenLuo.WinFormsUI.Docking;
 namespace TabbedEditor
 {
     // ReSharper disable once InconsistentNaming
-    public class HTMLCharacters : DockContent
+    public class Box_DOS : DockContent
     {
         /// <summary>
         /// Reference to the main editor form that this panel works with.
@@ -21,8 +21,8 @@ namespace TabbedEditor
         private ColumnHeader columnHeader2;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem toolStripMenuItem1;
-        private ToolStripMenuItem toolStripMenuItem2;
         private ToolStripSeparator toolStripSeparator1;
+        private ToolStripMenuItem toolStripMenuItem2;
         private ToolStripMenuItem toolStripMenuItem3;
         private ToolStripMenuItem toolStripMenuItem4;
     }
