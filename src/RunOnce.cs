@@ -21,6 +21,17 @@ public class RunOnce : IDisposable
    public bool AlreadyRunning { get; private set; }
 
    /// <summary>
+   /// Opens the system mutex called name and tries to take it without waiting.
+   /// </summary>
+   public RunOnce(string name)
+   {
+      this.name = name;
+      lockObject = new Mutex(false, name);
+      locked = lockObject.WaitOne(0);
+      AlreadyRunning = !locked;
+   }
+
+   /// <summary>
    /// Releases the mutex only if this instance owns it, so a second copy never releases the first
    /// copy's lock.
    /// </summary>
