@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -9,21 +11,22 @@ namespace TabbedEditor.Tests
 {
     public class StartTests
     {
+        private static readonly MethodInfo Main = typeof(Form1).Assembly.GetType("App.Security.Program")
+            .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+
         [Fact]
         public void MainReturnsAtOnceWhileTheMutexIsHeld()
         {
-            using (var held = new Mutex(true, StringProvider.fcy(94332)))
+            // Another copy holds the mutex open, as Program does, without owning it.
+            using (var held = new Mutex(false, StringProvider.fcy(94332)))
             {
                 int formsBefore = Application.OpenForms.Count;
-                MethodInfo main = typeof(Form1).Assembly.GetType("App.Security.Program")
-                    .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
-                var thread = new Thread(() => main.Invoke(null, new object[] { new string[0] }));
+                var thread = new Thread(() => Main.Invoke(null, new object[] { new string[0] }));
                 thread.IsBackground = true;
                 thread.Start();
 
                 Assert.True(thread.Join(10000), "Main did not return while the mutex was held");
                 Assert.Equal(formsBefore, Application.OpenForms.Count);
-                held.ReleaseMutex();
             }
         }
 
@@ -39,14 +42,29 @@ namespace TabbedEditor.Tests
                     empty.Show();
                     Assert.Null(empty.ActiveDocument);
                 }
-                using (var form = new Form1(path))
+                // Started as the shell starts it: the file's path is the only argument.
+                string text = null, fileName = null;
+                var thread = new Thread(() =>
                 {
-                    form.Show();
-                    Out_Editor editor = form.ActiveDocument;
-                    Assert.NotNull(editor);
-                    Assert.Equal("<html>\n<body>Hello</body>\n</html>\n", editor.editorControl.Text);
-                    Assert.Equal(Path.GetFileName(path), editor.FileName);
-                }
+                    EventHandler idle = null;
+                    idle = (sender, e) =>
+                    {
+                        Application.Idle -= idle;
+                        var form = Application.OpenForms.OfType<Form1>().First();
+                        text = form.ActiveDocument?.editorControl.Text;
+                        fileName = form.ActiveDocument?.FileName;
+                        form.Close();
+                    };
+                    Application.Idle += idle;
+                    Main.Invoke(null, new object[] { new[] { path } });
+                });
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.IsBackground = true;
+                thread.Start();
+
+                Assert.True(thread.Join(10000), "Main did not return after its window closed");
+                Assert.Equal("<html>\n<body>Hello</body>\n</html>\n", text);
+                Assert.Equal(Path.GetFileName(path), fileName);
             }
             finally
             {

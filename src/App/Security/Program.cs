@@ -33,10 +33,10 @@ namespace App.Security
             Mutex1 = new Mutex(false, StringProvider.fcy(94332), out first);
             if (!first)
                 return;
-            // Only args[1] is passed to Form1, as a file to open. args[0] and any further
-            // arguments are ignored.
-            if (args.Length > 1)
-                Application.Run(new Form1(args[1]));
+            // Only args[0] is passed to Form1, as a file to open. Any further arguments are
+            // ignored.
+            if (args.Length > 0)
+                Application.Run(new Form1(args[0]));
             else
                 Application.Run(new Form1());
         }
