@@ -76,7 +76,7 @@ namespace TabbedEditor
         /// </summary>
         private string _ftpConnfilepath;
         // ReSharper disable once InconsistentNaming
-        private Rebex.Net.Ftp _f2;
+        private Ftp _ftp;
         private string _ftpConnFTPname;
         private string _ftpConnHost;
 
@@ -128,9 +128,7 @@ namespace TabbedEditor
             }
             set
             {
-                // The verbatim @ prefix only marks the identifier; the stored value is not
-                // changed.
-                _filepath = @value;
+                _filepath = value;
             }
         }
 
