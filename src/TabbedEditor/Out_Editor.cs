@@ -128,8 +128,8 @@ namespace TabbedEditor
         /// <summary>
         /// Back-reference to the main window that owns this tab.
         /// </summary>
-        private Form1 ProizToAtDokmentHereForms;
-        private SessionState Out_Editor_Encodingd;
+        private Form1 TabbedEditorMainForm;
+        private SessionState Out_Editor_SessionState;
         #endregion
 
         #region Public Values
