@@ -15,7 +15,7 @@ namespace TabbedEditor
         #endregion
 
         #region Components
-        private IContainer dpProductCode;
+        private IContainer components;
         private Button Batal;
         private Button Ok;
         private Label label1;
