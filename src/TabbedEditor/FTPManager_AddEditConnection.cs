@@ -35,8 +35,8 @@ namespace TabbedEditor
         /// </summary>
         public FtpProxyType[] PROXYWHENSECURE;
         /// <summary>
-        /// Static readonly with no initializer in the shown code, so it stays null unless a static
-        /// constructor sets it.
+        /// Static readonly with no initializer, so it stays null unless a static constructor sets
+        /// it.
         /// </summary>
         public static readonly String ConfigFile;
         #endregion
